@@ -115,6 +115,8 @@ namespace ISPP_Test
                 foreach (FileInfo fileInfo in FileListBox.CheckedItems)
                 {
                     ResponseMessage responseMessage = null;
+                    this.currentFileTextBox.Text = fileInfo.FullName;
+                    this.currentFileTextBox.Refresh();
                     try
                     {
                         if (RESTComms.Checked)
@@ -227,10 +229,9 @@ namespace ISPP_Test
             }
 
             UTF8Encoding encoding = new UTF8Encoding();
-            StringBuilder postData = new StringBuilder();
             HttpWebRequest httpWebRequest = null;
             httpWebRequest = WebRequest.Create(uri) as HttpWebRequest;
-            httpWebRequest.ContentType = "multipart/form-data; boundary='AaB03x;'";
+            httpWebRequest.ContentType = "multipart/form-data; boundary=" + PostData.Boundary;
             httpWebRequest.Method = "POST";
             httpWebRequest.KeepAlive = true;
             httpWebRequest.Headers.Add("Keep-Alive", "300");
@@ -238,25 +239,21 @@ namespace ISPP_Test
 
             PostData newPostData = new PostData();
 
-            postData.AppendLine(String.Format("Content-Disposition: form-data; name=owner"));
-            postData.AppendLine("/r/n");
-            postData.AppendLine(owner);
+            newPostData.Add("owner", owner);
 
-            postData.AppendLine(String.Format("Content-Disposition: form-data; name=authoritative"));
-            postData.AppendLine("/r/n");
-            postData.AppendLine("true");
+            newPostData.Add("authoritative", authoritative.ToString().ToLower());
 
-            postData.AppendLine(String.Format("Content-Disposition: form-data; name=upload"));
-            postData.AppendLine(String.Format("Content-Disposition: filename=" + fileInfo.Name));
-            postData.AppendLine("Content-Type: text/xml;");
-            postData.AppendLine("/r/n");
-            postData.AppendLine(fileInfo.OpenText().ReadToEnd());
+            newPostData.Add("upload", fileInfo.OpenText().ReadToEnd(), fileInfo.Name);
             byte[] bytes = encoding.GetBytes(newPostData.GetPostData());
             httpWebRequest.ContentLength = bytes.Length;
             Stream requestStream = httpWebRequest.GetRequestStream();
             requestStream.Write(bytes, 0, bytes.Length);
             requestStream.Close();
-            HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+            using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+            {
+                StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream());
+                responseMessage = new ResponseMessage(httpWebResponse.StatusCode.ToString(), httpWebResponse.Headers["Location"], sr.ReadToEnd());
+            }
             return responseMessage;
         }
 
