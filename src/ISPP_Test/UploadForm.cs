@@ -104,7 +104,7 @@ namespace ISPP_Test
 
         private void UploadButton_Click(object sender, EventArgs e)
         {
-            if (SOAPComms.Checked || RESTComms.Checked)
+            if ((SOAPComms.Checked || RESTComms.Checked) && ISPPServiceDropDown.SelectedItem != null)
             {
                 this.ResponseDataGridView.DataSource = null;
                 this.ResponseDataGridView.Refresh();
@@ -514,10 +514,17 @@ namespace ISPP_Test
             request.Headers.Add("Keep-Alive", "300");
             request.PreAuthenticate = true;
 
-            using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+            try
             {
-                StreamReader sr = new StreamReader(text.GetResponseStream());
-                MessageBox.Show(sr.ReadToEnd());
+                using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+                {
+                    StreamReader sr = new StreamReader(text.GetResponseStream());
+                    MessageBox.Show(sr.ReadToEnd());
+                }
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -530,10 +537,17 @@ namespace ISPP_Test
             request.Headers.Add("Keep-Alive", "300");
             request.PreAuthenticate = true;
 
-            using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+            try
             {
-                StreamReader sr = new StreamReader(text.GetResponseStream());
-                MessageBox.Show(sr.ReadToEnd());
+                using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+                {
+                    StreamReader sr = new StreamReader(text.GetResponseStream());
+                    MessageBox.Show(sr.ReadToEnd());
+                }
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
     }

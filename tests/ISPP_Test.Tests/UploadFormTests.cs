@@ -153,10 +153,14 @@ namespace ISPP_Test.Tests
             files.Items.Add(Write("b.txt", "not xml"), true);
             files.Items.Add(Write("c.xml", "<c/>"), true);
             files.Items.Add(Write("d.xml", "<d/>"), false);
-            Get<ComboBox>("ISPPServiceDropDown").SelectedItem = UploadForm.ISPPService.SandBox;
             Get<RadioButton>("SOAPComms").Checked = soap;
             form.Show();
             int kept = Server.Deposits.Count;
+
+            Get<Button>("UploadButton").PerformClick();
+
+            Assert.Empty(Rows());
+            Get<ComboBox>("ISPPServiceDropDown").SelectedItem = UploadForm.ISPPService.SandBox;
 
             Get<Button>("UploadButton").PerformClick();
 
@@ -189,8 +193,8 @@ namespace ISPP_Test.Tests
             Assert.Null(Server.Deposits[uploaded.Location].Checksum);
             Assert.Contains(id, MessageOf("DeleteButton"));
             Assert.False(Server.Deposits.ContainsKey(uploaded.Location));
-            WebException missing = Assert.Throws<WebException>(() => Get<Button>("DeleteButton").PerformClick());
-            Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)missing.Response).StatusCode);
+            Assert.Contains("(404) Not Found", MessageOf("DeleteButton"));
+            Assert.Contains("(404) Not Found", MessageOf("ClearChecksumButton"));
         }
     }
 }
