@@ -110,8 +110,7 @@ namespace ISPP_Test
                 this.ResponseDataGridView.Refresh();
 
                 responseMessages = new List<ResponseMessage>();
-                ISPPService selectedService;
-                selectedService = (ISPPService)ISPPServiceDropDown.SelectedItem;
+                ISPPService selectedService = (ISPPService)ISPPServiceDropDown.SelectedItem;
                 foreach (FileInfo fileInfo in FileListBox.CheckedItems)
                 {
                     ResponseMessage responseMessage = null;
@@ -229,8 +228,7 @@ namespace ISPP_Test
             }
 
             UTF8Encoding encoding = new UTF8Encoding();
-            HttpWebRequest httpWebRequest = null;
-            httpWebRequest = WebRequest.Create(uri) as HttpWebRequest;
+            HttpWebRequest httpWebRequest = WebRequest.Create(uri) as HttpWebRequest;
             httpWebRequest.ContentType = "multipart/form-data; boundary=" + PostData.Boundary;
             httpWebRequest.Method = "POST";
             httpWebRequest.KeepAlive = true;
