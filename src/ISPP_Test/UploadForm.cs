@@ -505,7 +505,7 @@ namespace ISPP_Test
 
         private void ClearChecksumButton_Click(object sender, EventArgs e)
         {
-            HttpWebRequest request = WebRequest.Create(String.Format(@"http://sandbox.upload-hub.example/dpp/resource/{0}?action=ClearChecksum", this.ResourceID.Text.ToString())) as HttpWebRequest;
+            HttpWebRequest request = WebRequest.Create(String.Format(@"http://sandbox.upload-hub.example/dpp/resource/{0}?action=ClearChecksum", this.ResourceID.Text)) as HttpWebRequest;
             request.Credentials = new NetworkCredential(this.UsernameTextBox.Text, this.PasswordTextBox.Text);
             request.Method = "GET";
             request.KeepAlive = true;
@@ -528,7 +528,7 @@ namespace ISPP_Test
 
         private void DeleteButton_Click(object sender, EventArgs e)
         {
-            HttpWebRequest request = WebRequest.Create(String.Format(@"http://sandbox.upload-hub.example/dpp/resource/{0}?action=DeleteSolrRecord", this.ResourceID.Text.ToString())) as HttpWebRequest;
+            HttpWebRequest request = WebRequest.Create(String.Format(@"http://sandbox.upload-hub.example/dpp/resource/{0}?action=DeleteSolrRecord", this.ResourceID.Text)) as HttpWebRequest;
             request.Credentials = new NetworkCredential(this.UsernameTextBox.Text, this.PasswordTextBox.Text);
             request.Method = "GET";
             request.KeepAlive = true;
