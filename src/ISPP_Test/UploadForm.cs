@@ -514,9 +514,9 @@ namespace ISPP_Test
 
             try
             {
-                using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
                 {
-                    StreamReader sr = new StreamReader(text.GetResponseStream());
+                    StreamReader sr = new StreamReader(response.GetResponseStream());
                     MessageBox.Show(sr.ReadToEnd());
                 }
             }
@@ -537,9 +537,9 @@ namespace ISPP_Test
 
             try
             {
-                using (HttpWebResponse text = request.GetResponse() as HttpWebResponse)
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
                 {
-                    StreamReader sr = new StreamReader(text.GetResponseStream());
+                    StreamReader sr = new StreamReader(response.GetResponseStream());
                     MessageBox.Show(sr.ReadToEnd());
                 }
             }
